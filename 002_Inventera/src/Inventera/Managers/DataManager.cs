@@ -1,13 +1,11 @@
 using ConfigBucketClient.ServiceManagers;
 using LORRORO.Barcode;
-using LORRORO.Extensions;
 using LORRORO.Helpers;
 using LORRORO.Logging;
 using LORRORO.Xamarin;
 using LORRORO.Xamarin.CrossPlatform;
 using LORRORO.Xamarin.Views;
 using Inventera.DataModels.SQLite;
-using Inventera.DataModels.WebTransport;
 using Inventera.Models;
 using Inventera.Resources;
 using Inventera.Views;
@@ -341,12 +339,12 @@ namespace Inventera.Managers
                     AdminArticles.ToList().ForEach(
                         w =>
                         {
-                            w.VisualStatus = arts_q.Contains(w.Number) ? VisualStatus.NotChangedButInInventory : VisualStatus.NotChanged;
+                            w.VisualStatus = arts_q.Contains(w.Number) ? VisualStatus.NotCounted : VisualStatus.NotExported;
                             w.QuantityCounted = null;
                             // Stock goods that are present locally, have positive stock and have
                             // not been counted yet are marked as ones that should have been
                             // counted. The second pass overwrites this mark if counts exist.
-                            if(w.VisualStatus != VisualStatus.NotChanged && w.Stock_goods && w.Quantity_in_stock >= 0.0001)
+                            if(w.VisualStatus != VisualStatus.NotExported && w.Stock_goods && w.Quantity_in_stock >= 0.0001)
                             {
                                 w.VisualStatus = VisualStatus.ShouldHaveBeenCounted;
                             }

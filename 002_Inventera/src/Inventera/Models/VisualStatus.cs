@@ -1,5 +1,4 @@
 using Xamarin.Forms;
-using Xamarin.CommunityToolkit.UI.Views.Internals;
 
 namespace Inventera.Models
 {

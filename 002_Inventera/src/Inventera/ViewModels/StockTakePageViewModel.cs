@@ -1,16 +1,13 @@
 using Inventera.DataModels.Admin;
-using Inventera.DataModels.Response;
 using Inventera.DataModels.SQLite;
 using Inventera.Managers;
 using Inventera.Models;
-using Inventera.ViewModels.Supporting_classes;
 using Inventera.Views;
 using LORRORO.Barcode;
 using LORRORO.Helpers;
 using LORRORO.Xamarin;
 using LORRORO.Xamarin.CrossPlatform;
 using LORRORO.Xamarin.Elements;
-using LORRORO.Xamarin.Enums;
 using LORRORO.Xamarin.Views;
 using StockKeeper.Models;
 using System;
@@ -925,11 +922,11 @@ namespace Inventera.ViewModels
 
         public void UpdateDetailsUI()
         {
-            // Each detail field is shown unless the article marks it Never. The warehouse fields
+            // Each detail field is shown unless the article marks it NotAllowed. The warehouse fields
             // are shown only when any warehouses or locations exist.
-            SerialNumberVisible = ArticleDetailRequired.ToDetailRequired(SelectedItem.SerialNumberRequired) != DetailFieldRequired.Never;
-            BatchNumberVisible = ArticleDetailRequired.ToDetailRequired(SelectedItem.BatchNumberRequired) != DetailFieldRequired.Never;
-            BestBeforeVisible = ArticleDetailRequired.ToDetailRequired(SelectedItem.BestBeforeRequired) != DetailFieldRequired.Never;
+            SerialNumberVisible = ArticleDetailRequired.ToDetailRequired(SelectedItem.SerialNumberRequired) != DetailFieldRequired.NotAllowed;
+            BatchNumberVisible = ArticleDetailRequired.ToDetailRequired(SelectedItem.BatchNumberRequired) != DetailFieldRequired.NotAllowed;
+            BestBeforeVisible = ArticleDetailRequired.ToDetailRequired(SelectedItem.BestBeforeRequired) != DetailFieldRequired.NotAllowed;
             WarehouseVisible = DataManager.Me.AnyWarehouses;
             WarehouseLocationVisible = DataManager.Me.AnyWarehouseLocations;
         }

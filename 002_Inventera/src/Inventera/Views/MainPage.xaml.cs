@@ -10,6 +10,7 @@ using Inventera.ViewModels;
 using Inventera.Resources;
 
 using Xamarin.Forms;
+using MenuItem = Inventera.Models.MenuItem;
 
 namespace Inventera.Views
 {

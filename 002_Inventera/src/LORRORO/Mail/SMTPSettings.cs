@@ -189,7 +189,7 @@ namespace LORRORO.Mail
 
                     serializer.Serialize(textWriter, this);
 
-                    this.Password = Crypto.DecryptStringAES(this.Password, "", true);//återställ intern representation
+                    this.Password = Crypto.DecryptStringAES(this.Password, "<SECRET_KEY>", true);//återställ intern representation
                 }
                 finally
                 {
