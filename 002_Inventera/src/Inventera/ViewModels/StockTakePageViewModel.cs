@@ -336,7 +336,7 @@ namespace Inventera.ViewModels
                     // ignoring case.
                     ArticleModel[] result = DataManager.Me.AdminArticles
                         .Where(w =>
-                            w.Bar_code.ToLower() == _barcode.ToLower() ||
+                            w.Bar_code?.ToLower() == _barcode.ToLower() ||
                             w.Package_bar_code?.ToLower() == _barcode.ToLower() ||
                             w.Pallet_bar_code?.ToLower() == _barcode.ToLower()
                         ).ToArray();
@@ -781,9 +781,9 @@ namespace Inventera.ViewModels
                     IncreaseWith = 1;
                     ClearDetails();
                 }
-                catch
+                catch (Exception err)
                 {
-                    await Page.DisplayAlert(Resources.AppResources.AlertOverwriteOngoingStockTakeTitle, Resources.AppResources.AlertOverwriteOngoingStockTakeMessage, Resources.AppResources.AlertOverwriteOngoingStockTakeAcceptButton, Resources.AppResources.AlertOverwriteOngoingStockTakeCancelButton);
+                    await Page.DisplayAlert("Error", err.Message, "OK");
                 }
             });
             ViewArticleDetailsFromTransactionsList = new Command<Transactions>((Transactions e) => 
@@ -893,7 +893,7 @@ namespace Inventera.ViewModels
                     Transactions = new ObservableCollection<Transactions>(DataManager.Me.GetTransactions(true).Where(w =>
                         w.ArtNo.ToLower().Contains(SearchText.ToLower()) ||
                         w.ArticleName.ToLower().Contains(SearchText.ToLower()) ||
-                        w.Barcode.ToLower().Contains(SearchText.ToLower())
+                        w.Barcode?.ToLower().Contains(SearchText.ToLower()) == true
                     ));
                 }
             }
@@ -908,7 +908,7 @@ namespace Inventera.ViewModels
                 Items = new ObservableCollection<ArticleModel>(DataManager.Me.AdminArticles.Where(w => 
                     w.Number.ToLower().Contains(SearchText.ToLower()) ||
                     w.Name.ToLower().Contains(SearchText.ToLower()) ||
-                    w.Bar_code.ToLower().Contains(SearchText.ToLower())
+                    w.Bar_code?.ToLower().Contains(SearchText.ToLower()) == true
                 ));
 
                 if (Items.Count == 0)

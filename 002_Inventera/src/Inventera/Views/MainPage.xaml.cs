@@ -50,6 +50,12 @@ namespace Inventera.Views
                     Image = "cloud_upload",
                     PageType = typeof(FinishStockTakePage),
                 },
+                new MenuItem
+                {
+                    Title = AppResources.BlippStoreMenuItem,
+                    Image = "shoppingcart_logo",
+                    PageType = typeof(BlippStoreWelcomePage),
+                },
               };
             return menuItems;
         }
