@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using System.Text.RegularExpressions;
 using Inventera.DataModels.SQLite;
+using Inventera.Managers;
 using Xunit;
 using PhoneHost;
 
@@ -23,6 +24,8 @@ namespace Inventera.Tests
             {
                 Home.MakeBase(articles);
             }
+            // A new app process starts with a new service client.
+            DataManager.Me.InitStuff();
             Screen = Phone.Start<App>();
         }
 

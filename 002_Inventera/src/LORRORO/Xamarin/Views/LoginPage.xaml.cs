@@ -118,10 +118,6 @@ namespace LORRORO.Xamarin.Views
 
         #region Members
 
-        /// <summary>
-        /// Must be set before Cancel is pressed, because CancelCommand pops from this page's modal
-        /// stack.
-        /// </summary>
         public ContentPage ParentPage { get; set; }
 
         #endregion Members
@@ -178,12 +174,11 @@ namespace LORRORO.Xamarin.Views
                 // are passed on as they are.
                 OnAuthenticate?.Invoke(this, new System.EventArgs());
             });
-            // Runs as an async void action: the command returns before the pop finishes, and an
-            // exception thrown here, such as one from a null ParentPage, is not caught by the
-            // command.
-            CancelCommand = new Command(async () =>
+            // The parameter must be the Popup itself. Dismissing with null hands the caller no
+            // result, as the calculator's cancel does.
+            CancelCommand = new Command<Popup>((e) =>
             {
-                await ParentPage.Navigation.PopModalAsync();
+                e.Dismiss(null);
             });
         }
 
