@@ -153,14 +153,15 @@ namespace PhoneHost
         }
 
         /// <summary>
-        /// Waits until no work has run for Quiet, then prints the screen on the main thread.
+        /// Waits until no work has run on the main thread for Quiet and none waits for a pool thread
+        /// (the app's timers), then prints the screen on the main thread.
         /// </summary>
         private string Screen()
         {
             while (true)
             {
                 Thread.Sleep(20);
-                if (Volatile.Read(ref _pending) == 0
+                if (Volatile.Read(ref _pending) == 0 && ThreadPool.PendingWorkItemCount == 0
                     && Environment.TickCount64 - Interlocked.Read(ref _lastActivity) >= Quiet.TotalMilliseconds)
                 {
                     break;

@@ -137,6 +137,17 @@ namespace Inventera.Tests
                 phone.Do("scan ]d20107310865000019<GS>10B2");
                 Assert.Contains("Batchnummer: \"B2\"", phone.Screen);
             }
+            using (var phone = new PhoneSession(Milk))
+            {
+                using (var db = new SQLiteController(DataManager.Me.ClientDb3))
+                {
+                    db.Db.Insert(new ConfigFile { FileName = "AIConfiguration.config", Data = "<AIConfiguration><Mappings><AIMapping AI=\"01\" Property=\"Bar_code\" /><AIMapping AI=\"15\" Property=\"Best_before\" /></Mappings></AIConfiguration>" });
+                }
+                phone.StartCount();
+                phone.Do("scan ]C1010731086500001910L123<GS>15270101");
+                phone.Shows("ÅÅMMDD: \"270101\"");
+                phone.Shows("Batchnummer: \"\"");
+            }
         }
 
         [Fact]
