@@ -163,16 +163,10 @@ namespace ConfigBucketServer
 
             app.MapPut("/api/v1/ConfigBucket/{id:long}", async context =>
             {
-                var owner = await Owner(context, store);
                 var doc = await Read<ConfigDocument>(context);
-                if (owner == null)
-                {
-                    return;
-                }
-                var stored = store.Find(context, owner);
+                var stored = await Owned(context, store);
                 if (stored == null)
                 {
-                    await Error(context, HttpStatusCode.NotFound, "Dokumentet finns inte.");
                     return;
                 }
                 (stored.Title, stored.FileName, stored.FileType, stored.Device, stored.Tag) = (doc.Title, doc.FileName, doc.FileType, doc.Device, doc.Tag);
@@ -184,15 +178,9 @@ namespace ConfigBucketServer
 
             app.MapDelete("/api/v1/ConfigBucket/{id:long}", async context =>
             {
-                var owner = await Owner(context, store);
-                if (owner == null)
-                {
-                    return;
-                }
-                var stored = store.Find(context, owner);
+                var stored = await Owned(context, store);
                 if (stored == null)
                 {
-                    await Error(context, HttpStatusCode.NotFound, "Dokumentet finns inte.");
                     return;
                 }
                 store.Documents.Remove(stored);
@@ -240,6 +228,24 @@ namespace ConfigBucketServer
                 return null;
             }
             return onBehalfOf;
+        }
+
+        /// <summary>
+        /// The owner's document that the route's id names, or null after an error answer.
+        /// </summary>
+        private static async Task<ConfigDocument> Owned(HttpContext context, Store store)
+        {
+            var owner = await Owner(context, store);
+            if (owner == null)
+            {
+                return null;
+            }
+            var stored = store.Documents.FirstOrDefault(d => d.Id.ToString() == (string)context.Request.RouteValues["id"] && d.UserName == owner);
+            if (stored == null)
+            {
+                await Error(context, HttpStatusCode.NotFound, "Dokumentet finns inte.");
+            }
+            return stored;
         }
 
         private static async Task<T> Read<T>(HttpContext context)
@@ -311,9 +317,6 @@ namespace ConfigBucketServer
             Save();
             return doc;
         }
-
-        public ConfigDocument Find(HttpContext context, string owner) =>
-            Documents.FirstOrDefault(d => d.Id.ToString() == (string)context.Request.RouteValues["id"] && d.UserName == owner);
 
         public void Save()
         {
