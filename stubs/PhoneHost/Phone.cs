@@ -506,7 +506,7 @@ namespace PhoneHost
 
         #region Platform services
 
-        public void Announce(string text) => _notes.Add($"(skärmläsaren: {text})");
+        public void Announce(string text) => Post(() => _notes.Add($"(skärmläsaren: {text})"));
 
         public bool? IsActive() => true;
 

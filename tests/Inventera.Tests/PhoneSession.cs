@@ -29,7 +29,18 @@ namespace Inventera.Tests
             Screen = Phone.Start<App>();
         }
 
-        public string Do(string command) => Screen = Phone.Do(command);
+        /// <summary>
+        /// Runs the command; while the page shows it is still loading or uploading, looks again.
+        /// </summary>
+        public string Do(string command)
+        {
+            Screen = Phone.Do(command);
+            for (int i = 0; i < 50 && new[] { "Förbereder data...", "Laddar upp..." }.Any(Screen.Contains); i++)
+            {
+                Screen = Phone.Do("");
+            }
+            return Screen;
+        }
 
         public void Shows(string text) => Assert.True(Screen.Contains(text), $"\"{text}\" is not on the screen:\n{Screen}");
 
