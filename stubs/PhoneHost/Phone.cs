@@ -214,10 +214,6 @@ namespace PhoneHost
         {
             if (element == null || !_hooked.Add(element))
             {
-                if (element is Popup popup)
-                {
-                    Hook(popup.Content);
-                }
                 return;
             }
             if (element is VisualElement visual)
