@@ -28,11 +28,17 @@ namespace Inventera.Tests
             table.Columns.Add("Name");
             var row = table.Rows.Add("12", DBNull.Value);
             Assert.Equal((12, "", true, 0.0), (row.AsNullableInt("qty").Value, row.AsString("Name"), row.Exists("QTY"), row.AsDouble("Missing", false)));
+            var prefixed = new DataTable();
+            prefixed.Columns.Add("err_Title");
+            var fromRow = new WebAPIError();
+            fromRow.GetPropsFromDataRow(prefixed.Rows.Add("Saknas"), "err_");
+            Assert.Equal("Saknas", fromRow.Title);
 
             Assert.True(((double?)null).Differs(1.0));
             Assert.False("a".Differs("a"));
             Assert.Equal(new DateTime(2023, 5, 17), "23-05-17".FromYYMMDD());
             Assert.Null("2305".FromYYMMDD());
+            Assert.Null("231340".FromYYMMDD());
             Assert.Equal(System.Drawing.Color.FromArgb(255, 0, 0), "#ff0000".ToColor());
             Assert.Equal("åäö", "åäö".EncodeBase64().DecodeBase64());
             Assert.Equal("q=a+b%26c", "a b&c".AsQueryString("q"));
@@ -40,6 +46,8 @@ namespace Inventera.Tests
 
             var error = WebAPIException.CreateNew(7, "Fel", HttpStatusCode.NotFound);
             Assert.Equal(("Fel", (int?)7, (HttpStatusCode?)HttpStatusCode.NotFound), (error.Message, error.ToWebAPIError().ErrorCode, error.Status));
+            var invalid = new WebAPIException("Ogiltig", new WebAPIError { Errors = { ["Email"] = "saknas" } });
+            Assert.Equal("saknas", invalid.ToWebAPIError().Errors["Email"]);
 
             Assert.Equal(2.5, CalculatorPageViewModel.Calculate(5, 2, "÷"));
             Assert.Equal(5, CalculatorPageViewModel.Calculate(5, 2, "?"));

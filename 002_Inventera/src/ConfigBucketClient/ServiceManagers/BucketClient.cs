@@ -210,7 +210,7 @@ namespace ConfigBucketClient.ServiceManagers
                     throw new ArgumentNullException("Kan inte ta bort ett dokument som är null.");
                 }
                 OnStatus?.Invoke(this, new BucketClientStatusEventArgs($"Deleting file {doc.FileName}"));
-                await DoDeleteAsync(string.Format(DeleteDocPath, doc.Id), null);
+                await DoDeleteAsync(string.Format(DeleteDocPath, doc.Id), AddOnBehalfOfToQuery());
             }
             catch (Exception ex)
             {

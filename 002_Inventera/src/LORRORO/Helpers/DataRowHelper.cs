@@ -312,8 +312,8 @@ namespace LORRORO.Helpers
                 // left unchanged.
                 try
                 {
-                    // fieldPrefix is not used; columns are matched by the bare property name.
-                    var value = dr[prop.Name];
+                    // Columns are matched by the prefix followed by the property name.
+                    var value = dr[fieldPrefix + prop.Name];
                     // The raw value is assigned, so a DBNull or a differently typed value throws
                     // and is skipped.
                     prop.SetValue(dest, value);

@@ -38,8 +38,11 @@ namespace LORRORO.Helpers
             year = year + (year < 70 ? 2000 : 1900);
             var month = int.Parse(onlyNumbers.Substring(2, 2));
             var day = int.Parse(onlyNumbers.Substring(4, 2));
-            // An invalid month or day such as "231340" throws ArgumentOutOfRangeException instead
-            // of returning null.
+            // An invalid month or day such as "231340" gives null, as other invalid input does.
+            if (month < 1 || month > 12 || day < 1 || day > DateTime.DaysInMonth(year, month))
+            {
+                return dt;
+            }
             dt = new DateTime(year, month, day);
 
             return dt;

@@ -51,8 +51,6 @@ namespace LORRORO.Web
         /// <returns></returns>
         public WebAPIError ToWebAPIError()
         {
-            // Errors is not copied, so the returned object carries the fresh empty dictionary from
-            // the WebAPIError constructor.
             return new WebAPIError()
             {
                 Type = Type,
@@ -60,7 +58,8 @@ namespace LORRORO.Web
                 Status = Status,
                 TraceId = TraceId,
                 ErrorCode = ErrorCode,
-                Detail = Detail
+                Detail = Detail,
+                Errors = Errors
             };
         }
 

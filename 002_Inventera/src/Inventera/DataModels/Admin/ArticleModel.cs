@@ -257,7 +257,7 @@ namespace Inventera.DataModels.Admin
             BatchNumberRequired = art.Batchnumber_required;
             BestBeforeRequired = art.Bestbefore_required;
             Inactive = art.Inactive;
-            Note = art.Name;
+            Note = art.Note;
         }
         /// <summary>
         /// Works out the count status from stock and counted quantity. It never produces

@@ -56,6 +56,8 @@ namespace LORRORO.Web.DTO
         public WebAPIError()
             : this(null, null, HttpStatusCode.OK)
         {
+            // A deserialized error whose JSON has no "status" reports null, not 200.
+            Status = null;
         }
 
         /// <summary>
@@ -74,8 +76,6 @@ namespace LORRORO.Web.DTO
             ErrorCode = errCode;
             Title = title;
             Detail = details;
-            // The parameterless constructor goes through here with status OK, so a deserialized
-            // error whose JSON has no "status" reports 200, not null.
             Status = status;
         }
     }
