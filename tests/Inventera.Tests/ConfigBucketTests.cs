@@ -28,6 +28,7 @@ namespace Inventera.Tests
                 phone.Shows("Fel e-postadress eller lösenord.");
                 phone.Do("ok");
                 phone.Shows("Logga in på Config Bucket");
+                Assert.DoesNotContain("(...)", phone.Screen);
 
                 phone.Type("Lösenord", ServerSession.Password);
                 phone.Tap("Logga in");
@@ -51,6 +52,7 @@ namespace Inventera.Tests
                 phone.Tap("Avbryt");
                 Assert.DoesNotContain("Logga in på Config Bucket", phone.Screen);
                 phone.Shows("== Välj underlag ==");
+                Assert.DoesNotContain("uppdaterar...", phone.Screen);
             }
         }
 
@@ -134,6 +136,8 @@ namespace Inventera.Tests
                 Assert.Equal("rad 1\nrad 2", File.ReadAllText(Path.Combine(home.Folder, "ut", "noter.txt")));
 
                 client.OnBehalfOf = "bo@example.com";
+                Assert.Empty(await client.GetDocuments(null));
+                await client.DeleteDocument(await client.CreateDocument(doc));
                 Assert.Empty(await client.GetDocuments(null));
                 client.OnBehalfOf = null;
                 await client.DeleteDocument(fetched);

@@ -35,6 +35,10 @@ namespace Inventera.Tests
             using (var phone = new PhoneSession(Screw))
             {
                 phone.Tap("Aktuellt underlag");
+                phone.Do("no");
+                Assert.Contains("Avsluta inventering", phone.Screen);
+                Assert.DoesNotContain("== Välj underlag ==", phone.Screen);
+                phone.Tap("Aktuellt underlag");
                 Assert.Contains("== Pågående inventering ==", phone.Screen);
                 phone.Do("yes");
                 Assert.Contains("== Avsluta inventering ==", phone.Screen);
@@ -68,9 +72,16 @@ namespace Inventera.Tests
         [Fact]
         public void AReaderScanOpensTheArticleOrShowsNoMatchOrCountsOneAtOnce()
         {
-            using (var phone = new PhoneSession(Screw, Milk, Freight))
+            var nut = new Article { ArtNo = "1002", Name = "Mutter", Pallet_barcode = "27310001000010" };
+            var screw = Screw;
+            screw.Pallet_barcode = nut.Pallet_barcode;
+            using (var phone = new PhoneSession(screw, Milk, Freight, nut))
             {
                 phone.StartCount();
+                phone.Do("scan 27310001000010");
+                Assert.Contains("1002 | Mutter", phone.Screen);
+                Assert.Contains("1001 | Skruv", phone.Screen);
+                Assert.DoesNotContain("Ingen artikel hittades", phone.Screen);
                 phone.Do("scan 17310001000013");
                 Assert.Contains("Streckkod: 7310001000016", phone.Screen);
                 Assert.Contains(": \"12\" <fokus>", phone.Screen);
@@ -107,11 +118,10 @@ namespace Inventera.Tests
                 Assert.Empty(DataManager.Me.GetTransactions(true));
 
                 phone.Tap("Visa miniräknare");
-                phone.Tap("<3>");
-                phone.Tap("<×>");
-                phone.Tap("<4>");
-                phone.Tap("<=>");
-                phone.Tap("<OK>");
+                foreach (var key in new[] { "1", System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator, "5", "×", "4", "=", "+", "6", "=", "OK" })
+                {
+                    phone.Tap($"<{key}>");
+                }
                 Assert.Contains(": \"12\"", phone.Screen);
                 phone.Type("Batchnummer", "L9");
                 phone.Type("ÅÅMMDD", "261231");

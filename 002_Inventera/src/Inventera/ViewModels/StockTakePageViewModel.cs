@@ -51,7 +51,7 @@ namespace Inventera.ViewModels
         public bool SearchVisible
         {
             get { return !_cameravisible; }
-            set { if (_cameravisible != value)
+            set { if (_cameravisible == value)
                 {
                     CameraVisible = !value;
                     FirePropertyChanged();
@@ -839,7 +839,8 @@ namespace Inventera.ViewModels
                 if (DateTime.Now >= _time_to_filter)
                 {
                     _filter_timer.Stop();
-                    PerformFiltering();
+                    // Elapsed runs on a pool thread; the bound lists change on the main thread.
+                    Device.BeginInvokeOnMainThread(PerformFiltering);
                 }
             };
         }
@@ -904,11 +905,14 @@ namespace Inventera.ViewModels
             }
             else
             {
-                // Case-insensitive substring match on article number, name or barcode.
+                // Case-insensitive substring match on article number, name or any of the article,
+                // package and pallet barcodes, so a scan matching several articles lists them.
                 Items = new ObservableCollection<ArticleModel>(DataManager.Me.AdminArticles.Where(w => 
                     w.Number.ToLower().Contains(SearchText.ToLower()) ||
                     w.Name.ToLower().Contains(SearchText.ToLower()) ||
-                    w.Bar_code?.ToLower().Contains(SearchText.ToLower()) == true
+                    w.Bar_code?.ToLower().Contains(SearchText.ToLower()) == true ||
+                    w.Package_bar_code?.ToLower().Contains(SearchText.ToLower()) == true ||
+                    w.Pallet_bar_code?.ToLower().Contains(SearchText.ToLower()) == true
                 ));
 
                 if (Items.Count == 0)

@@ -93,11 +93,16 @@ namespace Inventera.Views
                         }
                         catch (Exception ex)
                         {
+                            loginp.ViewModel.Working = false;
                             await this.DisplayAlert("Error", ex.Message, "OK");
                         }
                     };
-                    // Resumes when the popup closes. The files are pulled after that.
-                    await this.Navigation.ShowPopupAsync(loginp);
+                    // Resumes when the popup closes. The files are pulled after that, unless it was
+                    // closed without signing in.
+                    if (await this.Navigation.ShowPopupAsync(loginp) == null)
+                    {
+                        return;
+                    }
                 }
 
                 // Pull files from inventory bucket
@@ -105,11 +110,12 @@ namespace Inventera.Views
             }
             finally
             {
-                // Runs even when sign-in or pulling throws, so the busy indicator is always
-                // cleared.
+                // Runs even when sign-in or pulling throws, so the busy and refresh indicators are
+                // always cleared.
                 Device.BeginInvokeOnMainThread(() =>
                 {
                     ViewModel.IsWorking = false;
+                    this.refreshView.IsRefreshing = false;
                 });
             }
         }
@@ -125,9 +131,6 @@ namespace Inventera.Views
             // Filter 'InventoryBase' files
             ConfigDocument[] docs = await DataManager.Me.BucketClient.GetDocuments(filter);
             ViewModel.Items = docs.Where(w => w.FileType == "InventoryBase").ToArray();
-
-            // Done refreshing
-            this.refreshView.IsRefreshing = false;
         }
 
         async void OnListViewItemSelected(object sender, SelectionChangedEventArgs e)
@@ -170,11 +173,17 @@ namespace Inventera.Views
             }
         }
 
-        private void RefreshView_Refreshing(object sender, EventArgs e)
+        private async void RefreshView_Refreshing(object sender, EventArgs e)
         {
-            // Not awaited. The handler returns at the first await, and RefreshData finishes on its
-            // own.
-            this.RefreshData();
+            // The handler returns at the first await; a failed sign-in or fetch is shown.
+            try
+            {
+                await this.RefreshData();
+            }
+            catch (Exception ex)
+            {
+                await this.DisplayAlert("Error", ex.Message, "OK");
+            }
         }
     }
 }

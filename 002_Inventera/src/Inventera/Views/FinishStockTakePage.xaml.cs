@@ -68,6 +68,7 @@ namespace Inventera.Views
                         catch(Exception ex) {
                             // On failure the popup stays open, so the user can correct the
                             // credentials and retry.
+                            loginp.ViewModel.Working = false;
                             await DisplayAlert ("Error", ex.Message, "OK");
                         }
                     };

@@ -124,11 +124,16 @@ namespace Inventera.Views
                         // first, so the current count is finished before a new base is chosen.
                         page = Activator.CreateInstance(typeof(FinishStockTakePage)) as Page;
                     }
+                    else
+                    {
+                        // Declined: the ongoing count stays and no page opens.
+                        listView.SelectedItem = null;
+                        return;
+                    }
                 }
 
-                // A null page here means the base entry was picked with no count ongoing, the
-                // dialog was declined, or another entry was picked. In each case it opens the page
-                // the entry names.
+                // A null page here means the base entry was picked with no count ongoing, or
+                // another entry was picked. It opens the page the entry names.
                 if(page == null)
                 {
                     page = Activator.CreateInstance(mi.PageType) as Page;

@@ -29,6 +29,10 @@ namespace Inventera.Views
         private static int _instances = 0;
 
         private StockTakePage thisPage;
+        /// <summary>
+        /// True from OnAppearing to OnDisappearing.
+        /// </summary>
+        private bool _shown;
         private StackLayout ListRadioGroup;
         private Entry SearchTextField;
         private CollectionView InventoryItemsList;
@@ -643,6 +647,7 @@ namespace Inventera.Views
         protected override async void OnAppearing()
         {
             base.OnAppearing();
+            _shown = true;
             ViewModel.SelectedSegment = Inventera.Resources.AppResources.ArticleListSegmentText;
 
             if (await GoogleVisionBarCodeScanner.Methods.AskForRequiredPermission())
@@ -675,12 +680,16 @@ namespace Inventera.Views
                 ViewModel.PerformFiltering();
 
                 // The handler is subscribed on every appearance and removed in OnDisappearing. The
-                // two must stay paired, or each scan would be processed more than once.
-                if (DataManager.Me.BarcodeScanner.Availible)
+                // two must stay paired, or each scan would be processed more than once, so it is
+                // subscribed on the main thread and only if the page has not disappeared meanwhile.
+                Device.BeginInvokeOnMainThread(() =>
                 {
-                    DataManager.Me.BarcodeScanner.Enable();
-                    DataManager.Me.BarcodeScanner.ScanReceived += BarcodeScanner_ScanReceived;
-                }
+                    if (_shown && DataManager.Me.BarcodeScanner.Availible)
+                    {
+                        DataManager.Me.BarcodeScanner.Enable();
+                        DataManager.Me.BarcodeScanner.ScanReceived += BarcodeScanner_ScanReceived;
+                    }
+                });
 
                 Device.BeginInvokeOnMainThread(() =>
                 {
@@ -696,6 +705,7 @@ namespace Inventera.Views
         protected override void OnDisappearing()
         {
             base.OnDisappearing();
+            _shown = false;
 
             if (DataManager.Me.BarcodeScanner.Availible)
             {

@@ -10,8 +10,8 @@ namespace LORRORO.Xamarin.Views
 {
     /// <summary>
     /// View model for the calculator popup. _current_state drives key handling: 1 after Clear, -1
-    /// while the shown value is being typed or is a result, -2 right after an operator key, when
-    /// the next digit starts a new number.
+    /// while the shown value is being typed, 2 while it is the result of =, -2 right after an
+    /// operator key, when the next digit starts a new number.
     /// </summary>
     public class CalculatorPageViewModel : INotifyPropertyChanged
     {
@@ -217,16 +217,16 @@ namespace LORRORO.Xamarin.Views
             NumberKeyPressed = new Command<Button>((pressedKey) =>
             {
                 //don't allow adding decimal separator more than once
-                if (DisplayText.Contains(",") && pressedKey.Text == ",")
+                if (DisplayText.Contains(DecimalSeparator) && pressedKey.Text == DecimalSeparator)
                 {
                     return;
                 }
 
                 //we don't want to start if a user has picked an operator already, we want to add to the display
-                if (DisplayText == "0" && pressedKey.Text != ",")
+                if (DisplayText == "0" && pressedKey.Text != DecimalSeparator)
                 {
-                    // A leading "0" is replaced by the first digit, but kept before "," so that
-                    // "0," becomes a fraction.
+                    // A leading "0" is replaced by the first digit, but kept before the decimal
+                    // separator so that "0," becomes a fraction.
                     DisplayText = "";
                 }
                 else if (_current_state < 0 && _current_state < -1)
@@ -239,9 +239,13 @@ namespace LORRORO.Xamarin.Views
                 DisplayText += pressedKey?.Text;
                 // Parses with the current culture. Text that does not parse, such as a lone ",",
                 // stays on the display and leaves the stored numbers untouched.
-                if (double.TryParse(DisplayText, out double value))
+                string typed = DisplayText;
+                if (double.TryParse(typed, out double value))
                 {
                     CalculatedResult = value;
+                    // The setter shows the number's own text; the typed text is kept, so a
+                    // trailing separator or zero such as "1," or "1,0" stays while decimals follow.
+                    DisplayText = typed;
                     // When the value changed, CalculatedResult has just set the state to -1, so
                     // the value lands in _secondNumber. The shown value reaches _firstNumber
                     // through ResultKeyPressed.
@@ -260,7 +264,7 @@ namespace LORRORO.Xamarin.Views
             OperatorKeyPressed = new Command<Button>((operatorKey) =>
             {
                 // For chaining: in 2 + 3 +, the second + first evaluates 2 + 3 = 5, so the new
-                // operator applies to 5.
+                // operator applies to 5. After =, in state 2, it applies to the result as it is.
                 if (_current_state == -1)
                 {
                     //calculate result first
@@ -284,9 +288,9 @@ namespace LORRORO.Xamarin.Views
 
             ResultKeyPressed = new Command(() =>
             {
-                // Acts only in state -1, so pressing = directly after an operator does nothing.
+                // Acts only in state -1 or 2, so pressing = directly after an operator does nothing.
                 // With no operator pending, it just copies the shown value into _firstNumber.
-                if (_current_state == -1)
+                if (_current_state == -1 || _current_state == 2)
                 {
                     if (_mathOperator != null)
                     {
@@ -295,6 +299,7 @@ namespace LORRORO.Xamarin.Views
                     // Keeping the result as the first operand repeats the last operation on each
                     // further press: 2 + 3 = shows 5, and = again shows 8.
                     _firstNumber = CalculatedResult;
+                    _current_state = 2;
                 }
             });
 
