@@ -57,6 +57,24 @@ namespace Inventera.Tests
         }
 
         [Fact]
+        public void AFailedDownloadIsShownAndTheListStays()
+        {
+            using (var server = new ServerSession())
+            using (var phone = new PhoneSession())
+            {
+                AppPreferences.Me.ConfigBucketUserName = ServerSession.Email;
+                AppPreferences.Me.ConfigBucketPassword = ServerSession.Password;
+                AppPreferences.Me.Save();
+                phone.Tap("Välj inventeringsunderlag");
+                server.Dispose();
+                phone.Tap("Lagerbas | Lagerbas.db3");
+                phone.Shows("== Error ==");
+                phone.Do("ok");
+                phone.Shows("Lagerbas | Lagerbas.db3");
+            }
+        }
+
+        [Fact]
         public void FinishingUploadsTheLocalDatabaseAndEndsTheCount()
         {
             using (var server = new ServerSession())

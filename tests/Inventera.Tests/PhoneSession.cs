@@ -24,7 +24,8 @@ namespace Inventera.Tests
             {
                 Home.MakeBase(articles);
             }
-            // A new app process starts with a new service client.
+            // A new app process starts with no base picked and a new service client.
+            DataManager.Me.InventoryBaseFileName = null;
             DataManager.Me.InitStuff();
             Screen = Phone.Start<App>();
         }

@@ -155,7 +155,18 @@ namespace Inventera.Views
                     Title = cd.Title,
                     IncludeData = true,
                 };
-                ConfigDocument document = (await DataManager.Me.BucketClient.GetDocuments(filter)).FirstOrDefault();
+                ConfigDocument document;
+                try
+                {
+                    document = (await DataManager.Me.BucketClient.GetDocuments(filter)).FirstOrDefault();
+                }
+                catch (Exception ex)
+                {
+                    // A failed download is shown and the list stays, so the base can be picked again.
+                    cv.SelectedItem = null;
+                    await this.DisplayAlert("Error", ex.Message, "OK");
+                    return;
+                }
                 // If no document matches the title, the local database is left unchanged but the
                 // page still pops.
                 if (document != null)
