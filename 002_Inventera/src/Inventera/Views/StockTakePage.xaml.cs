@@ -689,10 +689,7 @@ namespace Inventera.Views
                         DataManager.Me.BarcodeScanner.Enable();
                         DataManager.Me.BarcodeScanner.ScanReceived += BarcodeScanner_ScanReceived;
                     }
-                });
 
-                Device.BeginInvokeOnMainThread(() =>
-                {
                     LORRORO.Xamarin.CrossPlatform.SemanticScreenReader.Announce(Inventera.Resources.AppResources.DoneWorkingMessage);
                     ViewModel.SearchText = string.Empty;
                     ViewModel.IsWorking = false;
