@@ -62,9 +62,7 @@ namespace Inventera.Tests
             using (var server = new ServerSession())
             using (var phone = new PhoneSession())
             {
-                AppPreferences.Me.ConfigBucketUserName = ServerSession.Email;
-                AppPreferences.Me.ConfigBucketPassword = ServerSession.Password;
-                AppPreferences.Me.Save();
+                ServerSession.RememberSignIn();
                 phone.Tap("Välj inventeringsunderlag");
                 server.Dispose();
                 phone.Tap("Lagerbas | Lagerbas.db3");
@@ -80,9 +78,7 @@ namespace Inventera.Tests
             using (var server = new ServerSession())
             using (var phone = new PhoneSession(TestHome.Article("1001", 3)))
             {
-                AppPreferences.Me.ConfigBucketUserName = ServerSession.Email;
-                AppPreferences.Me.ConfigBucketPassword = ServerSession.Password;
-                AppPreferences.Me.Save();
+                ServerSession.RememberSignIn();
                 phone.Tap("Avsluta inventering");
                 phone.Type("Ange en rubrik", "Vecka 50");
                 phone.Tap("Ladda upp resultat");
@@ -102,9 +98,7 @@ namespace Inventera.Tests
             using (var phone = new PhoneSession(TestHome.Article("1001", 3)))
             {
                 server.Dispose();
-                AppPreferences.Me.ConfigBucketUserName = ServerSession.Email;
-                AppPreferences.Me.ConfigBucketPassword = ServerSession.Password;
-                AppPreferences.Me.Save();
+                ServerSession.RememberSignIn();
                 phone.Tap("Avsluta inventering");
                 phone.Tap("Ladda upp resultat");
                 phone.Tap("Avbryt");

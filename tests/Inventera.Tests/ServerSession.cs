@@ -3,6 +3,7 @@ using System.IO;
 using System.Net;
 using System.Net.Sockets;
 using Inventera.DataModels.SQLite;
+using Inventera.Models;
 using LORRORO.Web;
 using Microsoft.AspNetCore.Builder;
 using SQLite;
@@ -39,6 +40,14 @@ namespace Inventera.Tests
             _app = ConfigBucketServer.Program.Build(new[] { "--urls", Url, "--user", $"{Email}:{Password}:Anna:Berg", "--user", "bo@example.com:bo:Bo:Ek", "--base", baseFile });
             _app.StartAsync().GetAwaiter().GetResult();
             Environment.SetEnvironmentVariable(LORRORORestClient.ApiUrlVariable, Url);
+        }
+
+        /// <summary>Keeps the user's sign-in in the app's preferences, as an earlier sign-in does.</summary>
+        public static void RememberSignIn()
+        {
+            AppPreferences.Me.ConfigBucketUserName = Email;
+            AppPreferences.Me.ConfigBucketPassword = Password;
+            AppPreferences.Me.Save();
         }
 
         public void Dispose()
