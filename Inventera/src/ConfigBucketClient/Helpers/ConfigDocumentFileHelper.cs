@@ -43,8 +43,8 @@ namespace ConfigBucketClient.Helpers
                 throw new Exception($"Filen {fileName} finns inte och kan inte läsas in till ConfigDocument.");
             }
 
-            var imgBytes = File.ReadAllBytes(fileName);
-            doc.Data = Base64Helper.EncodeBase64FromBytes(imgBytes);
+            var fileBytes = File.ReadAllBytes(fileName);
+            doc.Data = Base64Helper.EncodeBase64FromBytes(fileBytes);
             doc.FileName = Path.GetFileName(fileName);
         }
 

@@ -26,16 +26,16 @@ namespace Inventera.Views
             Articles = new ObservableCollection<ArticleModel>(DataManager.Me.AdminArticles);
 
             BindingContext = this;
-            cartList.ItemsSource = Articles;
+            articleList.ItemsSource = Articles;
         }
 
-        private async void cartList_SelectionChanged(object sender, SelectionChangedEventArgs e)
+        private async void articleList_SelectionChanged(object sender, SelectionChangedEventArgs e)
         {
-            var item = sender as CollectionView;
+            var list = sender as CollectionView;
 
-            if (item.SelectedItem != null)
+            if (list.SelectedItem != null)
             {
-                var selectedArticle = item.SelectedItem as ArticleModel;
+                var selectedArticle = list.SelectedItem as ArticleModel;
 
                 // Subscribers run before the page pops, so they should attach right after
                 // construction and before this page is pushed.

@@ -20,7 +20,7 @@ namespace Inventera.Views
             InitializeComponent();
         }
 
-        private async void Button_Clicked(object sender, EventArgs e)
+        private async void AddArticleButton_Clicked(object sender, EventArgs e)
         {
             PickArticlePage pg = new PickArticlePage();
             pg.ArticleSelected += (o, art) =>
@@ -47,7 +47,7 @@ namespace Inventera.Views
 
         }
 
-        private void Button_Clicked_1(object sender, EventArgs e)
+        private void CheckoutButton_Clicked(object sender, EventArgs e)
         {
             var pg = new CheckoutPage();
             // Checkout shares this same view model instance, so both pages work on one cart.

@@ -817,13 +817,13 @@ namespace Inventera.Views
             // null, and the outer check skips that call.
             if (sen.SelectedItem != null)
             {
-                ArticleModel tb = sen.SelectedItem as ArticleModel;
+                ArticleModel article = sen.SelectedItem as ArticleModel;
                 sen.SelectedItem = null;
 
-                if (tb == null)
+                if (article == null)
                     return;
 
-                ViewModel.SelectedItem = tb;
+                ViewModel.SelectedItem = article;
                 ViewModel.ItemDetailsViewVisible = true;
                 ViewModel.ScanViewVisible = false;
                 focus_timer.Start();
@@ -844,12 +844,12 @@ namespace Inventera.Views
                 // A transaction is reopened through its article, matched on article number. If no
                 // loaded article matches, nothing happens. Unlike a list pick, this path does not
                 // move focus into the entry sequence.
-                ArticleModel tb = ViewModel.Items.FirstOrDefault(w => w.Number == the_trans.ArtNo);
+                ArticleModel article = ViewModel.Items.FirstOrDefault(w => w.Number == the_trans.ArtNo);
 
-                if (tb == null)
+                if (article == null)
                     return;
 
-                ViewModel.SelectedItem = tb;
+                ViewModel.SelectedItem = article;
                 ViewModel.ItemDetailsViewVisible = true;
                 ViewModel.ScanViewVisible = false;
             }

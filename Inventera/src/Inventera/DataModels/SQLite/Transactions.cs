@@ -85,20 +85,20 @@ namespace Inventera.DataModels.SQLite
 		{
 			get
 			{
-				StringBuilder w_b = new StringBuilder();
-				w_b.Append(ArtNo);
-				w_b.Append(", ");
-				w_b.Append(ArticleName);
-				w_b.Append(", ");
-				w_b.Append(AppResources.QuantityCountedLabel);
+				StringBuilder sb = new StringBuilder();
+				sb.Append(ArtNo);
+				sb.Append(", ");
+				sb.Append(ArticleName);
+				sb.Append(", ");
+				sb.Append(AppResources.QuantityCountedLabel);
 				// Appended right after the label with no separator, so the label text must end
 				// with its own spacing.
-				w_b.Append(this.Quantity);
-				w_b.Append(", ");
+				sb.Append(this.Quantity);
+				sb.Append(", ");
 				// Formatted with the current culture, so the spoken time follows the device's
 				// locale.
-				w_b.Append(TheTimeStamp.ToString());
-				return w_b.ToString();
+				sb.Append(TheTimeStamp.ToString());
+				return sb.ToString();
 			}
 		}
 	}
