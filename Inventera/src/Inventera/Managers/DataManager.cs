@@ -218,12 +218,12 @@ namespace Inventera.Managers
             AIConfig = new AIConfiguration();
             AdminArticles = new DataModels.Admin.ArticleModel[] { };
             // These calls are made only for their side effect of creating the folders.
-            var basisFolder = GetAppFile(AppFiles.InventoryBasisFolder);
-            var resultsFolder = GetAppFile(AppFiles.InventoryResultsFolder);
+            GetAppFile(AppFiles.InventoryBasisFolder);
+            GetAppFile(AppFiles.InventoryResultsFolder);
             if (InventoryOngoing)
             {
                 // Sets CurrentClientInfo, which RegisterTransaction needs later.
-                var clientInfo = GetClientInfo();
+                GetClientInfo();
                 InitAdminArticles();
                 using( var db = new SQLiteController(ClientDb3))
                 {

@@ -807,11 +807,10 @@ namespace Inventera.ViewModels
                 ScanViewVisible = false;
             });
 
-            DeleteTransaction = new Command<Transactions>(async (Transactions e) =>
+            DeleteTransaction = new Command<Transactions>(async (Transactions the_item) =>
             {
-                if (e != null)
+                if (the_item != null)
                 {
-                    Transactions the_item = e;
                     if (await Page.DisplayAlert(Resources.AppResources.AlertDeleteTransactionTitle, Resources.AppResources.AlertDeleteTransactionMessage, Resources.AppResources.AlertDeleteTransactionAcceptButton, Resources.AppResources.AlertDeleteTransactionCancelButton))
                     {
                         // The row is removed from the list before the stored transaction is

@@ -122,7 +122,7 @@ namespace Inventera.Views
                     {                        
                         // Replacing an ongoing count after confirmation goes to the finish page
                         // first, so the current count is finished before a new base is chosen.
-                        page = Activator.CreateInstance(typeof(FinishStockTakePage)) as Page;
+                        page = new FinishStockTakePage();
                     }
                     else
                     {

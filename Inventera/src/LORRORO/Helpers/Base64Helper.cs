@@ -41,8 +41,7 @@ namespace LORRORO.Helpers
         {
             if (encodedText == null) return null;
 
-            byte[] data = System.Convert.FromBase64String(encodedText);
-            return data;
+            return System.Convert.FromBase64String(encodedText);
         }
     }
 }

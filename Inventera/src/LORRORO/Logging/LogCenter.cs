@@ -102,9 +102,7 @@ namespace LORRORO.Logging
         /// </summary>
         public static string GetLogFileName(string appenderName = DefaultFileAppenderName)
         {
-            string fn = string.Empty;
-
-            return fn;
+            return string.Empty;
         }
 
         /// <summary>

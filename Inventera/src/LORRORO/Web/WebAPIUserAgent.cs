@@ -35,8 +35,7 @@ namespace LORRORO.Web
 
                // Spaces surround the delimiter, so ToString(false) returns "A & B & C", and
                // parsing that back trims each part to give the same values.
-               string result = $"{DeviceTypeName} {delimiter} {OperatingSystem} {delimiter} {device}";
-               return result;
+               return $"{DeviceTypeName} {delimiter} {OperatingSystem} {delimiter} {device}";
         }
     }
 }

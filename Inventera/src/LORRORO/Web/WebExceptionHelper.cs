@@ -32,7 +32,7 @@ namespace LORRORO.Web
                 }
             }
 
-            return -1;
+            return NO_HTTP_STATUS_CODE;
         }
     }
 }
